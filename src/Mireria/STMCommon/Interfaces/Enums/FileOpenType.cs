@@ -1,0 +1,11 @@
+namespace STM.Enums
+{
+    public enum FileOpenType
+    {
+        DontOpen,
+        Open,
+        Launch,
+        Player,
+        Stream
+    }
+}

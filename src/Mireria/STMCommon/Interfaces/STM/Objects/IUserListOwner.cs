@@ -1,0 +1,7 @@
+namespace STM.Objects
+{
+	public interface IUserListOwner
+	{
+		IUserList UserListInterface { get; }
+	}
+}

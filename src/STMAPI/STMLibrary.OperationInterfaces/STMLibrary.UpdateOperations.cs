@@ -1,0 +1,14 @@
+using STM.Enums;
+using STM.Events;
+using STM.Objects;
+
+namespace STM.OperationInterfaces
+{
+    public interface IUpdateOperations
+    {
+        IUpdateEvents Events
+        {
+            get;
+        }
+    }
+}

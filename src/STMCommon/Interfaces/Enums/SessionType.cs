@@ -1,0 +1,8 @@
+namespace STM.Enums
+{
+	public enum SessionType
+	{
+		NORMAL,
+		NON_INHERITING
+	}
+}

@@ -1,0 +1,12 @@
+namespace STM.Enums
+{
+	public enum StateOperation
+	{
+		NONE,
+		SET,
+		GET,
+		DELETE,
+		CLEAR,
+		UPDATE
+	}
+}

@@ -1,0 +1,9 @@
+namespace STM.Enums
+{
+	public enum UtilPropertySetType
+	{
+		Source,
+		Destination,
+		SourceAndDestination
+	}
+}
