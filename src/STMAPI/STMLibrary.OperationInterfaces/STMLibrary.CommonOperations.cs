@@ -1,10 +1,8 @@
 using CMCCommon;
-using STM.Exceptions;
 using STM.Objects;
 using STM.Events;
 using STM.UtilPropertyNames;
 using STM.Enums;
-using STM.InternalExceptions;
 
 namespace STM.OperationInterfaces
 {

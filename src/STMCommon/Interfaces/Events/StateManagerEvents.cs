@@ -283,6 +283,14 @@ namespace STM.Events
         event STMScreenRecordStop eventScreenRecordStop;
     }
 
+    public interface IBrowserEvents
+    {
+    }
+
+    public interface IWhiteboardEvents
+    {
+    }
+
     public interface ICustomEventRaiser
     {
         void RaiseCustomEvents();

@@ -1,0 +1,6 @@
+namespace STM.OperationInterfaces
+{
+    public interface IWebcamOperations
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace STM.Interfaces
+{
+    public interface IExternalAudioSource
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace STM.UtilPropertyNames
+{
+    public interface ISTMUserPropertyBag
+    {
+    }
+}
