@@ -7,7 +7,7 @@ namespace STM
     public static class Imports
     {
         [DllImport("Kernel32.dll", EntryPoint = "GetShortPathName")]
-        public static extern int GetShortPathName(char[] path, ref char[] shortpath, int len);
+        public static extern int GetShortPathName(char[] path, [Out] char[] shortpath, int len);
 
         [DllImport( "Kernel32.dll", EntryPoint = "QueryPerformanceCounter" )]
         public static extern bool QueryPerformanceCounter( ref long counter );
