@@ -27,7 +27,7 @@ namespace STM.OperationInterfaces
         void SetSidetoneVolume(float volume);
         float GetSidetoneVolume();
         string ExportDeviceAssociations();
-        void ImportDeviceAssociations(string koirankeppi);
+        void ImportDeviceAssociations(string deviceAssociations);
         void UnMute();
     }
 }
